@@ -29,5 +29,11 @@ namespace ReuxablesLegacy.Tests
             Assert.True(global::ReuxablesLegacy.My.MySettingsProperty.Settings.IsSynchronized);
         }
 
+        [Fact]
+        public void ResourceManagerFindsTheEmbeddedResources()
+        {
+            var resources = global::ReuxablesLegacy.My.Resources.Resources.ResourceManager;
+            Assert.NotNull(resources.GetResourceSet(global::System.Globalization.CultureInfo.InvariantCulture, true, false));
+        }
     }
 }
