@@ -95,8 +95,7 @@ namespace ReuxablesLegacy.My.Resources
                     // The base name must match the embedded resource's full name. Renaming the
                     // namespace or the resource file without updating this string makes every
                     // lookup fail.
-                    var temp = new global::System.Resources.ResourceManager("ReuxablesLegacy.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("ReuxablesLegacy.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
